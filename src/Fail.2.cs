@@ -1,9 +1,6 @@
 using System;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class Fail : uScriptLogic
 {
    /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
-[Serializable]
 public partial class Fail : uScriptLogic
 {
    /// <summary>

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled", "")]
 public partial class Fail : uScriptLogic
 {
    /// <summary>

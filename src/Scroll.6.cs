@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 [FriendlyNameAttribute("Untitled", "")]
 [NodePath("Graphs")]
-[System.Serializable]
 public partial class Scroll : uScriptLogic
 {
    void Relay_Last_30()
