@@ -25,7 +25,6 @@ namespace GameHost
             return;
          }
          string message;
-         object argument = null;
          int nameEnd = words.Length;
          switch (command)
          {
@@ -43,14 +42,12 @@ namespace GameHost
                return;
          }
          string name = string.Join(" ", words, 1, nameEnd - 1);
-         GameObject target = GameObject.Find(name);
-         if (target == null)
+         Engine.Step(delegate
          {
-            Engine.Log("no active object: " + name);
-            return;
-         }
-         target.SendMessage(message, argument);
-         Engine.Step();
+            GameObject target = GameObject.Find(name);
+            if (target == null) Engine.Log("no active object: " + name);
+            else target.SendMessage(message);
+         });
       }
 
       /// <summary>Each active object with what it shows.</summary>

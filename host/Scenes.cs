@@ -64,8 +64,12 @@ namespace GameHost
          Add("Objective", typeof(UI2DSprite));
          Add("Foreground", typeof(UISprite));
          Labels("LabelMetaName", "LabelScoreMeta", "LabelScoreMetaCM", "LabelScoreMetaBar", "LabelBestScore", "LabelTotalDistance", "LabelObjectives");
+         Add("OptionsMenu");
+         Button("ButtonMusic", typeof(UIToggle));
+         Button("ButtonSFX", typeof(UIToggle));
+         Button("ButtonBackOptions");
 
-         GameObject graphs = Add("Graphs", typeof(Init_Component), typeof(Play_Component));
+         GameObject graphs = Add("Graphs", typeof(Init_Component), typeof(Play_Component), typeof(ButtonMain_Component));
          Progress_Component progress = graphs.AddComponent<Progress_Component>();
          Sprite[] metas = Metas();
          progress.Meta1 = metas[0]; progress.Meta2 = metas[1]; progress.Meta3 = metas[2]; progress.Meta4 = metas[3];
