@@ -21,7 +21,7 @@ namespace GameHost
          if (command == "show") { Show(); return; }
          if (command == "prefs")
          {
-            foreach (KeyValuePair<string, object> kv in PlayerPrefs.All) Engine.Log("pref: " + kv.Key + "=" + PlayerPrefs.Text(kv.Value));
+            foreach (KeyValuePair<string, int> kv in PlayerPrefs.All) Engine.Log("pref: " + kv.Key + "=" + kv.Value);
             return;
          }
          string message;

@@ -1,6 +1,8 @@
 using System;
 
+[NodePath("Graphs")]
 
+[FriendlyName("Untitled","")]
 public partial class Fail : uScriptLogic
 {
    /// <summary>

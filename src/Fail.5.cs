@@ -1,5 +1,7 @@
 using System;
 using UnityEngine;
+[NodePath("Graphs")]
+[FriendlyNameAttribute("Untitled", "")]
 public partial class Fail : uScriptLogic
 {
    /// <summary>

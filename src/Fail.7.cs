@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
+[NodePath("Graphs")]
 
+[FriendlyName("Untitled", "")]
 public partial class Fail : uScriptLogic
 {
    /// <summary>

@@ -12,11 +12,6 @@ namespace UnityEngine
       public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
       public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
       public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
-      public static float Distance(Vector3 a, Vector3 b)
-      {
-         Vector3 d = a - b;
-         return (float)Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
-      }
       public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
       {
          t = Math.Max(0f, Math.Min(1f, t));

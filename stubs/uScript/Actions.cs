@@ -424,7 +424,6 @@ public class uScriptAct_ForEachListGameObjectAuto : uScriptLogic
    int next;
    public bool Immediate { get; private set; }
    public bool Iteration { get; private set; }
-   public bool Done { get; private set; }
 
    public void In(GameObject[] GameObjectList, out GameObject go, out int currentIndex)
    {
@@ -443,7 +442,6 @@ public class uScriptAct_ForEachListGameObjectAuto : uScriptLogic
    bool Step(out GameObject go, out int currentIndex)
    {
       Iteration = next < items.Length;
-      Done = !Iteration;
       currentIndex = Iteration ? next : items.Length - 1;
       go = Iteration ? items[next++] : null;
       return Iteration;

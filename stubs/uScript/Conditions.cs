@@ -14,7 +14,6 @@ public class uScriptCon_CompareInt : uScriptLogic
    public bool GreaterThan { get; private set; }
    public bool GreaterThanOrEqualTo { get; private set; }
    public bool EqualTo { get; private set; }
-   public bool NotEqualTo { get; private set; }
    public bool LessThanOrEqualTo { get; private set; }
    public bool LessThan { get; private set; }
 
@@ -23,7 +22,6 @@ public class uScriptCon_CompareInt : uScriptLogic
       GreaterThan = A > B;
       GreaterThanOrEqualTo = A >= B;
       EqualTo = A == B;
-      NotEqualTo = A != B;
       LessThanOrEqualTo = A <= B;
       LessThan = A < B;
    }
@@ -33,8 +31,6 @@ public class uScriptCon_CompareFloat : uScriptLogic
 {
    public bool GreaterThan { get; private set; }
    public bool GreaterThanOrEqualTo { get; private set; }
-   public bool EqualTo { get; private set; }
-   public bool NotEqualTo { get; private set; }
    public bool LessThanOrEqualTo { get; private set; }
    public bool LessThan { get; private set; }
 
@@ -42,8 +38,6 @@ public class uScriptCon_CompareFloat : uScriptLogic
    {
       GreaterThan = A > B;
       GreaterThanOrEqualTo = A >= B;
-      EqualTo = A == B;
-      NotEqualTo = A != B;
       LessThanOrEqualTo = A <= B;
       LessThan = A < B;
    }
