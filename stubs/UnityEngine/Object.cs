@@ -3,7 +3,6 @@
 // finds only active objects.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -28,7 +27,6 @@ namespace UnityEngine
       public static void Destroy(Object obj)
       {
          if (obj == null) return;
-         if (obj is GameObject) { ((GameObject)obj).DestroyAll(); return; }
          Component c = obj as Component;
          if (c != null) c.gameObject.RemoveComponent(c);
          obj.destroyed = true;
@@ -137,11 +135,7 @@ namespace UnityEngine
       internal void DestroyAll()
       {
          if (destroyed) return;
-         foreach (Component c in components.ToArray())
-         {
-            RemoveComponent(c);
-            c.destroyed = true;
-         }
+         foreach (Component c in components.ToArray()) Destroy(c);
          destroyed = true;
          Engine.objects.Remove(this);
       }
