@@ -181,7 +181,7 @@ public class @Progress : uScriptLogic
 
     GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_2 = null;
     float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_duration_2 = (float)0;
-    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_alpha_2 = (float)1;
+    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_alpha_2 = (float)0;
     TweenAlpha method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_2 = null;
 
     GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_4 = null;
@@ -1692,7 +1692,7 @@ public class @Progress : uScriptLogic
     }
 
     /// <summary>
-    /// Uses the same 0.25 s duration and alpha 1 as the opening fade.
+    /// Uses the same 0.25 s duration as the opening fade, with alpha 0 to lift the shutter.
     /// </summary>
     void Relay_Begin_2()
     {

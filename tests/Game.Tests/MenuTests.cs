@@ -74,6 +74,7 @@ namespace Game.Tests
       {
          Start("Menu", ("UnlockedBG", unlocked), ("CurrentScore", 1500), ("BestScore", 900), ("TotalDistance", 5000));
          Do("wait 1", "click ButtonProgress", "wait 1");
+         Assert.Equal(0f, Get<TweenAlpha>("Shutter").value);
          Assert.True(Active("ProgressMenu"));
          Assert.False(Active("MainMenu"));
          Assert.Equal(picture, Get<UI2DSprite>("Objective").sprite2D.name);
