@@ -9,9 +9,9 @@ public partial class Scroll : uScriptLogic
 		{
 			// Block_List is copied into a fresh array on every pass. The node reads this snapshot,
 			// so later edits to Block_List do not reach a pick that has already been made.
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = blockListCopy.ToArray();
 		}
 		// First, Last, Random and AtIndex differ only in how the slot is chosen. All four write
 		// the result into local_54, and that is the object later compared, removed or re-added.
@@ -43,9 +43,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_Last_63()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = blockListCopy.ToArray();
 		}
 		// Same flow as First_63, but it takes the last element.
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_63.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_63, logic_uScriptAct_AccessListGameObject_Index_63, out logic_uScriptAct_AccessListGameObject_GameObj_63 );
@@ -69,9 +69,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_Random_63()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = blockListCopy.ToArray();
 		}
 		// Same flow as First_63, but the element is picked at random. Relay_In_68 re-enters here
 		// when the pick matches local_61.
@@ -96,9 +96,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_AtIndex_63()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_63 = blockListCopy.ToArray();
 		}
 		// The element is taken at Index_63. Which index is used depends on that node field, which
 		// this path does not change.
@@ -212,18 +212,18 @@ public partial class Scroll : uScriptLogic
 	void Relay_AddToList_69()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if (( (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject) || (m_RegisteredForEvents == false) ))
 			{
 				local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 			}
-			mazzleList.Add(local_54_UnityEngine_GameObject);
-			logic_uScriptAct_ModifyListGameObject_Target_69 = mazzleList.ToArray();
+			blockListCopy.Add(local_54_UnityEngine_GameObject);
+			logic_uScriptAct_ModifyListGameObject_Target_69 = blockListCopy.ToArray();
 		}
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_ModifyListGameObject_GameObjectList_69 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_ModifyListGameObject_GameObjectList_69 = blockListCopy.ToArray();
 			// The list is passed by ref. Block_List is replaced only by the array the node
 			// returns, never edited in place.
 			logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_69.AddToList( logic_uScriptAct_ModifyListGameObject_Target_69, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_69, out logic_uScriptAct_ModifyListGameObject_ListCount_69 );
@@ -249,18 +249,18 @@ public partial class Scroll : uScriptLogic
 	void Relay_RemoveFromList_69()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if (( (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject) || (m_RegisteredForEvents == false) ))
 			{
 				local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 			}
-			mazzleList.Add(local_54_UnityEngine_GameObject);
-			logic_uScriptAct_ModifyListGameObject_Target_69 = mazzleList.ToArray();
+			blockListCopy.Add(local_54_UnityEngine_GameObject);
+			logic_uScriptAct_ModifyListGameObject_Target_69 = blockListCopy.ToArray();
 		}
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_ModifyListGameObject_GameObjectList_69 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_ModifyListGameObject_GameObjectList_69 = blockListCopy.ToArray();
 			logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_69.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_69, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_69, out logic_uScriptAct_ModifyListGameObject_ListCount_69 );
 			Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_69;
 		}
@@ -282,18 +282,18 @@ public partial class Scroll : uScriptLogic
 	void Relay_EmptyList_69()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if (( (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject) || (m_RegisteredForEvents == false) ))
 			{
 				local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
 			}
-			mazzleList.Add(local_54_UnityEngine_GameObject);
-			logic_uScriptAct_ModifyListGameObject_Target_69 = mazzleList.ToArray();
+			blockListCopy.Add(local_54_UnityEngine_GameObject);
+			logic_uScriptAct_ModifyListGameObject_Target_69 = blockListCopy.ToArray();
 		}
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_ModifyListGameObject_GameObjectList_69 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_ModifyListGameObject_GameObjectList_69 = blockListCopy.ToArray();
 			logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_69.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_69, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_69, out logic_uScriptAct_ModifyListGameObject_ListCount_69 );
 			Block_List = logic_uScriptAct_ModifyListGameObject_GameObjectList_69;
 		}
@@ -315,9 +315,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_First_70()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = blockListCopy.ToArray();
 		}
 		// With an empty Block_List the outcome depends on the node, and local_54 takes whatever it
 		// returns.
@@ -341,9 +341,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_Last_70()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = blockListCopy.ToArray();
 		}
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_70.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_70, logic_uScriptAct_AccessListGameObject_Index_70, out logic_uScriptAct_AccessListGameObject_GameObj_70 );
 		local_54_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_70;
@@ -365,9 +365,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_Random_70()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = blockListCopy.ToArray();
 		}
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_70.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_70, logic_uScriptAct_AccessListGameObject_Index_70, out logic_uScriptAct_AccessListGameObject_GameObj_70 );
 		local_54_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_70;
@@ -389,9 +389,9 @@ public partial class Scroll : uScriptLogic
 	void Relay_AtIndex_70()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
-			mazzleList.AddRange(Block_List);
-			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = mazzleList.ToArray();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			blockListCopy.AddRange(Block_List);
+			logic_uScriptAct_AccessListGameObject_GameObjectList_70 = blockListCopy.ToArray();
 		}
 		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_70.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_70, logic_uScriptAct_AccessListGameObject_Index_70, out logic_uScriptAct_AccessListGameObject_GameObj_70 );
 		local_54_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_70;
@@ -417,14 +417,14 @@ public partial class Scroll : uScriptLogic
 	void Relay_In_73()
 	{
 		{
-			System.Collections.Generic.List<System.Single> mazzleList = new System.Collections.Generic.List<System.Single>();
-			mazzleList.Add(local_67_System_Single);
-			logic_uScriptAct_AddFloat_A_73 = mazzleList.ToArray();
+			System.Collections.Generic.List<System.Single> blockListCopy = new System.Collections.Generic.List<System.Single>();
+			blockListCopy.Add(local_67_System_Single);
+			logic_uScriptAct_AddFloat_A_73 = blockListCopy.ToArray();
 		}
 		{
-			System.Collections.Generic.List<System.Single> mazzleList = new System.Collections.Generic.List<System.Single>();
-			mazzleList.Add(Distance_btw_blocks);
-			logic_uScriptAct_AddFloat_B_73 = mazzleList.ToArray();
+			System.Collections.Generic.List<System.Single> blockListCopy = new System.Collections.Generic.List<System.Single>();
+			blockListCopy.Add(Distance_btw_blocks);
+			logic_uScriptAct_AddFloat_B_73 = blockListCopy.ToArray();
 		}
 		// The inputs are one-element arrays, so the result is just the sum of the two values.
 		// IntResult is ignored.
@@ -720,14 +720,14 @@ public partial class Scroll : uScriptLogic
 	void Relay_In_83()
 	{
 		{
-			System.Collections.Generic.List<System.Single> mazzleList = new System.Collections.Generic.List<System.Single>();
-			mazzleList.Add(local_84_System_Single);
-			logic_uScriptAct_MultiplyFloat_A_83 = mazzleList.ToArray();
+			System.Collections.Generic.List<System.Single> blockListCopy = new System.Collections.Generic.List<System.Single>();
+			blockListCopy.Add(local_84_System_Single);
+			logic_uScriptAct_MultiplyFloat_A_83 = blockListCopy.ToArray();
 		}
 		{
-			System.Collections.Generic.List<System.Single> mazzleList = new System.Collections.Generic.List<System.Single>();
-			mazzleList.Add(Multiplier);
-			logic_uScriptAct_MultiplyFloat_B_83 = mazzleList.ToArray();
+			System.Collections.Generic.List<System.Single> blockListCopy = new System.Collections.Generic.List<System.Single>();
+			blockListCopy.Add(Multiplier);
+			logic_uScriptAct_MultiplyFloat_B_83 = blockListCopy.ToArray();
 		}
 		// An example: 2 × 1.5 = 3. A Multiplier of 0 makes Y zero, and every later pass then stays
 		// zero.
@@ -834,13 +834,13 @@ public partial class Scroll : uScriptLogic
 	void Relay_In_89()
 	{
 		{
-			System.Collections.Generic.List<UnityEngine.GameObject> mazzleList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			System.Collections.Generic.List<UnityEngine.GameObject> blockListCopy = new System.Collections.Generic.List<UnityEngine.GameObject>();
 			if (( (local_0_UnityEngine_GameObject_previous != local_0_UnityEngine_GameObject) || (m_RegisteredForEvents == false) ))
 			{
 				local_0_UnityEngine_GameObject_previous = local_0_UnityEngine_GameObject;
 			}
-			mazzleList.Add(local_0_UnityEngine_GameObject);
-			logic_uScriptAct_MoveToLocation_targetArray_89 = mazzleList.ToArray();
+			blockListCopy.Add(local_0_UnityEngine_GameObject);
+			logic_uScriptAct_MoveToLocation_targetArray_89 = blockListCopy.ToArray();
 		}
 		// Speed_Translate is used as the location and Duration_Translate as the time. asOffset
 		// decides whether that vector is added to the current position or taken as an absolute
