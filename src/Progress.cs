@@ -7,7 +7,7 @@ using System;
 [FriendlyName("", "")]
 [NodePath("Graphs")]
 [System.Serializable]
-public class @Progress : uScriptLogic
+public class Progress : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
