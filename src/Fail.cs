@@ -366,7 +366,7 @@ public partial class Fail : uScriptLogic
    private TweenAlpha method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_10;
    private UnityEngine.GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_13 = null;
    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_duration_13 = 0.5f;
-   private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_alpha_13 = 1.0f;
+   private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_alpha_13 = 0.0f;
    private TweenAlpha method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_13;
    private UnityEngine.GameObject local_3_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
    private UnityEngine.GameObject local_59_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);

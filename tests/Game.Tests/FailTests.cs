@@ -33,6 +33,7 @@ namespace Game.Tests
          Assert.Equal(record, Enabled("ReportHighScore", "FailMenu"));
          Assert.Equal(record ? score : best, PlayerPrefs.GetInt("BestScore"));
          Do("wait 15");
+         Assert.Equal(0f, Get<TweenAlpha>("ShutterGame").value);
          int counted = PlayerPrefs.GetInt("CurrentScore");
          Assert.InRange(counted, 100 + score - 5, 100 + score);
          Assert.Equal(counted.ToString(), Label("LabelScoreMeta"));
