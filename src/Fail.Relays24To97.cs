@@ -140,9 +140,8 @@ public partial class Fail : uScriptLogic
    }
    
    /// <summary>
-   /// Places local_34 at the built vector. The AsOffset and AsLocal fields decide whether this is
-   /// an absolute world position. The object is turned on only after the move, so it never appears
-   /// in its old place first.
+   /// Places local_34 at the built vector, as a world position. The object is turned on only after
+   /// the move, so it never appears in its old place first.
    /// </summary>
    private void Relay_In_32()
    {

@@ -66,8 +66,8 @@ public partial class Fail : uScriptLogic
    private float logic_uScriptAct_GetComponentsVector3_X_31 = (float)0;
    private float logic_uScriptAct_GetComponentsVector3_Y_31 = (float)0;
    private float logic_uScriptAct_GetComponentsVector3_Z_31 = (float)0;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_32 = (bool)true;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_32 = (bool)true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_32 = (bool)false;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_32 = (bool)false;
    private UnityEngine.GameObject local_40_UnityEngine_GameObject = default(UnityEngine.GameObject);
    private int local_41_System_Int32 = (int)0;
    private float local_98_System_Single = (float)0.0f;

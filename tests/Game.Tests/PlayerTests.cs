@@ -83,12 +83,15 @@ namespace Game.Tests
       {
          Start("Game");
          HoldToStart();
+         Do("drag Touch 480 720", "release Touch", "wait 0.6", "press Touch", "wait 3.2");
          Do("wait 4", "hit Cube");
          Assert.Contains("signal: Fail to Main Camera", Engine.Lines);
          Assert.False(Active("Cube"));
          Assert.Null(Find("Cube").GetComponent<Rigidbody>());
          Assert.Contains("sound: FailSound on Main Camera volume 0.5", Engine.Lines);
          Assert.True(Active("Dot"));
+         Vector3 cube = Find("Cube").transform.position;
+         Assert.Equal(new Vector3(cube.x, cube.y, -2), Find("Dot").transform.position);
          Assert.False(Active("FailMenu"));
          Do("wait 1.8");
          foreach (string obstacle in new[] { "MovingBlock1", "Movingblock15B", "Circle2" })
