@@ -6,7 +6,8 @@ namespace GameHost
    /// <summary>
    /// Builds the two scenes in code from the scene contract: the named objects, their components, the graph
    /// wrappers and the inspector values. Sprites, clips and materials are placeholders that carry only a name.
-   /// Every object is active at load, as the graphs find them by name at start.
+   /// Every object is active at load, as the graphs find them by name at start. Touch is the Cube's child; the
+   /// other objects are flat.
    /// </summary>
    public static class Scenes
    {
@@ -83,8 +84,8 @@ namespace GameHost
       {
          GameObject camera = Add("Main Camera", typeof(Camera));
          camera.transform.position = new Vector3(0, 0, -10);
-         Add("Touch", typeof(Collider));
-         Add("Cube", typeof(Collider), typeof(Rigidbody), typeof(MeshRenderer));
+         GameObject cube = Add("Cube", typeof(Collider), typeof(Rigidbody), typeof(MeshRenderer));
+         Add("Touch", typeof(Collider)).transform.parent = cube.transform;
          Add("Dot");
          Add("Start");
          Add("Hold2Start");

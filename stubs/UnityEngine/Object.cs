@@ -49,7 +49,7 @@ namespace UnityEngine
       }
 
       public bool activeSelf { get { return active; } }
-      public bool activeInHierarchy { get { return active && !destroyed; } }
+      public bool activeInHierarchy { get { return active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 
       public IList<Component> Components { get { return components.AsReadOnly(); } }
 
@@ -170,9 +170,10 @@ namespace UnityEngine
       public bool useGUILayout { get; set; }
    }
 
-   /// <summary>Position only: the scenes are flat, so the local position is the world position.</summary>
+   /// <summary>Position and parent: a parent only decides whether its children are active in the hierarchy, so the local position is the world position.</summary>
    public class Transform : Component
    {
+      public Transform parent;
       public Vector3 position;
       public Quaternion rotation = new Quaternion(0, 0, 0, 1);
       public Vector3 localPosition { get { return position; } set { position = value; } }

@@ -100,6 +100,8 @@ namespace Game.Tests
          Assert.Equal(Label("LabelScore"), Label("LabelFinalScore"));
          Assert.EndsWith(" CM", Label("LabelFinalScore"));
          Assert.Contains("sound: FailMenuMusic on Main Camera volume 0.3 loop", Engine.Lines);
+         Do("release Touch");
+         Assert.Equal(1, Count("signal: Stop to Main Camera"));
       }
    }
 }
